@@ -25,5 +25,49 @@ namespace KompasLTAPI7
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(3004)]
         void SaveAs([In] [MarshalAs(UnmanagedType.BStr)] string PathName);
+
+        [DispId(3009)]
+        bool Active
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(3009)]
+            get;
+            [DispId(3009)]
+            [param: In]
+            [param: Optional]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [DispId(3010)]
+        bool ReadOnly
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(3010)]
+            get;
+            [DispId(3010)]
+            [param: In]
+            [param: Optional]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [DispId(3012)]
+        IDocumentSettings DocumentSettings
+        {
+            [DispId(3012)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(3015)]
+        UserDataStoragesMng UserDataStoragesMng
+        {
+            [DispId(3015)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
     }
 }
