@@ -1,8 +1,10 @@
 // Plays an add-in: takes the host's objects from the stand-in in stubs/ and drives each job
 // through the library's interfaces, printing what comes back.
 using System;
+using System.Runtime.InteropServices;
 using HostStub;
 using Kompas6Constants;
+using Kompas6LTAPI5;
 using KompasLTAPI7;
 
 static class Program
@@ -18,6 +20,8 @@ static class Program
 		Errors(host.Error);
 		LineSegment(stub.AddLineSegment());
 		Documents(stub);
+		CreateByCoClass();
+		Api5Objects(new HostCurveStyleParam(), new HostBaseRotatedDefinition(), new HostEntityCollection());
 	}
 
 	static void Documents(IKompasDocument2D document)
@@ -97,5 +101,46 @@ static class Program
 	static void LineSegment(ILineSegment segment)
 	{
 		Console.WriteLine($"line segment: update {segment.Update()}, delete {segment.Delete()}, update after delete {segment.Update()}, delete again {segment.Delete()}");
+	}
+
+	static void CreateByCoClass()
+	{
+		var coclass = (CoClassAttribute)Attribute.GetCustomAttribute(typeof(RectangleParam), typeof(CoClassAttribute));
+		Console.WriteLine($"RectangleParam carries {typeof(RectangleParam).GUID} and names {coclass.CoClass.Name}, which asks COM for {coclass.CoClass.GUID}");
+		try
+		{
+			ksRectangleParam param = new RectangleParam();
+			Console.WriteLine($"new RectangleParam(): {param.Init()}");
+		}
+		catch (Exception e)
+		{
+			Console.WriteLine($"new RectangleParam(): {e.GetType().Name}: {e.Message}");
+		}
+	}
+
+	static void Api5Objects(ksCurveStyleParam style, ksBaseRotatedDefinition rotation, ksEntityCollection entities)
+	{
+		style.SetPropertyCurve(4, true);
+		style.SetPropertyCurve(8, true);
+		style.SetPropertyCurve(4, false);
+		Console.WriteLine($"curve style: property 4 {style.GetPropertyCurve(4)}, 8 {style.GetPropertyCurve(8)}; after Init 8 {(style.Init() && style.GetPropertyCurve(8))}");
+
+		rotation.SetSketch("sketch 1");
+		rotation.SetSideParam(true, 90);
+		rotation.SetThinParam(true, 2, 1.5, 0.5);
+		double side1 = 0, side2 = 0, normal = 0, reverse = 0;
+		bool thin = false;
+		short thinType = 0;
+		rotation.GetSideParam(true, ref side1);
+		rotation.GetSideParam(false, ref side2);
+		rotation.GetThinParam(ref thin, ref thinType, ref normal, ref reverse);
+		Console.WriteLine($"rotation of {rotation.GetSketch()}: side 1 {side1}, side 2 {side2}, thin {thin} type {thinType} {normal}/{reverse}");
+
+		entities.Add("face A");
+		entities.Add("face C");
+		entities.AddBefore("face B", "face C");
+		Console.WriteLine($"entities: {entities.GetCount()}, face C at {entities.FindIt("face C")}, walk: {entities.First()}, {entities.Next()}, {entities.Next()}, then {entities.Next() ?? "none"}");
+		entities.DetachByBody("face A");
+		Console.WriteLine($"after detaching face A: {entities.GetCount()}, first {entities.First()}, last {entities.Last()}");
 	}
 }

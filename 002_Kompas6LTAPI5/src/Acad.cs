@@ -1,6 +1,7 @@
 namespace Kompas6LTAPI5 {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using Kompas6API5;
 
     [ComImport()]
     [Guid("74D745F3-9A3A-11D6-95CE-00C0262D30E3")]
@@ -67,6 +68,66 @@ namespace Kompas6LTAPI5 {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(15)]
         public virtual extern int ksGetDocumentPagesCount();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_BeginCloseDocument(ksDocumentFileNotify_BeginCloseDocumentEventHandler value);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_BeginCloseDocument(ksDocumentFileNotify_BeginCloseDocumentEventHandler value);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_CloseDocument(ksDocumentFileNotify_CloseDocumentEventHandler value);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_CloseDocument(ksDocumentFileNotify_CloseDocumentEventHandler value);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_BeginSaveDocument(ksDocumentFileNotify_BeginSaveDocumentEventHandler value);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_BeginSaveDocument(ksDocumentFileNotify_BeginSaveDocumentEventHandler value);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_SaveDocument(ksDocumentFileNotify_SaveDocumentEventHandler value);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_SaveDocument(ksDocumentFileNotify_SaveDocumentEventHandler value);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Activate(ksDocumentFileNotify_ActivateEventHandler value);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Activate(ksDocumentFileNotify_ActivateEventHandler value);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Deactivate(ksDocumentFileNotify_DeactivateEventHandler value);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Deactivate(ksDocumentFileNotify_DeactivateEventHandler value);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_BeginSaveAsDocument(ksDocumentFileNotify_BeginSaveAsDocumentEventHandler value);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_BeginSaveAsDocument(ksDocumentFileNotify_BeginSaveAsDocumentEventHandler value);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_DocumentFrameOpen(ksDocumentFileNotify_DocumentFrameOpenEventHandler value);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_DocumentFrameOpen(ksDocumentFileNotify_DocumentFrameOpenEventHandler value);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ProcessActivate(ksDocumentFileNotify_ProcessActivateEventHandler value);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ProcessActivate(ksDocumentFileNotify_ProcessActivateEventHandler value);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ProcessDeactivate(ksDocumentFileNotify_ProcessDeactivateEventHandler value);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ProcessDeactivate(ksDocumentFileNotify_ProcessDeactivateEventHandler value);
     }
     
     [ComImport()]

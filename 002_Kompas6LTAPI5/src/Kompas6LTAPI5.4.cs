@@ -161,6 +161,8 @@ namespace Kompas6LTAPI5
 		bool KeyUp([In, Out] ref int key, [In] int flags, bool systemKey);
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(12)]
 		bool KeyPress([In, Out] ref int key, bool systemKey);
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(13)]
+		bool BeginReguestFiles();
 	}
 	/// <summary>
 	/// These delegates are kept out of COM. Each one mirrors the parameter list and marshalling of
@@ -171,6 +173,9 @@ namespace Kompas6LTAPI5
 
 	[ComVisible(false)]
 	public delegate bool ksKompasObjectNotify_BeginCloseAllDocumentEventHandler();
+
+	[ComVisible(false)]
+	public delegate bool ksKompasObjectNotify_BeginReguestFilesEventHandler();
 
 	[ComVisible(false)]
 	public delegate bool ksKompasObjectNotify_BeginCreateEventHandler(int docType);

@@ -234,15 +234,12 @@ namespace Kompas6LTAPI5 {
     }
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public delegate bool ksSelectionMngNotify_SelectEventHandler([MarshalAs(UnmanagedType.Struct)] object obj);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public delegate bool ksSelectionMngNotify_UnselectAllEventHandler();
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public delegate bool ksSelectionMngNotify_UnselectEventHandler([MarshalAs(UnmanagedType.Struct)] object obj);
     
     [ComImport()]

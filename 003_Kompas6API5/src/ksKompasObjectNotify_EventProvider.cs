@@ -4,6 +4,7 @@ using System.Runtime.InteropServices;
 using System.Threading;
 using System.Reflection.Emit;
 using Kompas6API5;
+using Kompas6LTAPI5;
 
 namespace Kompas6API5
 {

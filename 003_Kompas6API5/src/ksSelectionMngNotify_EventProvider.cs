@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Runtime.InteropServices;
+using Kompas6LTAPI5;
 
 namespace Kompas6API5
 {

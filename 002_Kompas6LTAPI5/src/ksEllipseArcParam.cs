@@ -1,0 +1,17 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Kompas6LTAPI5
+{
+    [ComImport()]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [Guid("364521A9-94B5-11D6-8732-00C0262CDD2C")]
+    public interface ksEllipseArcParam
+    {
+        [DispId(10)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        bool Init();
+    }
+}
