@@ -7,7 +7,7 @@ using Kompas6Constants;
 using Kompas6LTAPI5;
 using KompasLTAPI7;
 
-static class Program
+static partial class Program
 {
 	static void Main()
 	{
@@ -22,6 +22,9 @@ static class Program
 		Documents(stub);
 		CreateByCoClass();
 		Api5Objects(new HostCurveStyleParam(), new HostBaseRotatedDefinition(), new HostEntityCollection());
+		SelectionEvents(new EventSource());
+		ApplicationEvents(new EventSource());
+		DocumentFileEvents(new EventSource());
 	}
 
 	static void Documents(IKompasDocument2D document)
