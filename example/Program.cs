@@ -25,6 +25,12 @@ static partial class Program
 		SelectionEvents(new EventSource());
 		ApplicationEvents(new EventSource());
 		DocumentFileEvents(new EventSource());
+		Document2DEvents(new EventSource());
+		Document3DEvents(new EventSource());
+		Object2DEvents(new EventSource());
+		Object3DEvents(new EventSource());
+		SpecificationDocumentEvents(new EventSource());
+		SpecificationObjectEvents(new EventSource());
 	}
 
 	static void Documents(IKompasDocument2D document)

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using HostStub;
 using Kompas6API5;
 using Kompas6LTAPI5;
+using KompasLTAPI7;
 using Xunit;
 
 public class EventTests
@@ -113,5 +114,88 @@ public class EventTests
 		Assert.Equal((0, false), (host.Advised(typeof(ksSelectionMngNotify)), host.IsHeld(typeof(ksSelectionMngNotify))));
 		Assert.Equal((0, false), (host.Advised(typeof(ksDocumentFileNotify)), host.IsHeld(typeof(ksDocumentFileNotify))));
 		Assert.Equal((1, true), (host.Advised(typeof(ksKompasObjectNotify)), host.IsHeld(typeof(ksKompasObjectNotify))));
+	}
+
+	/// <summary>
+	/// The one handler subscribed for member answers false to the host; once removed it is not
+	/// called and the connection point is released.
+	/// </summary>
+	void RaisedThenRemoved(Type notification, string member, object[] args, Action remove)
+	{
+		Assert.Equal(new object[] { false }, host.Raise(notification, member, args));
+		remove();
+		Assert.Empty(host.Raise(notification, member, args));
+		Assert.False(host.IsHeld(notification));
+	}
+
+	[Fact]
+	public void Document2DHandlerGetsTheMaterial()
+	{
+		var events = host.Events<ksDocument2DNotify_Event>();
+		ksDocument2DNotify_ChoiceMaterialEventHandler handler = material => { calls.Add(material); return false; };
+		events.add_ChoiceMaterial(handler);
+		RaisedThenRemoved(typeof(ksDocument2DNotify), "ChoiceMaterial", new object[] { "steel" }, () => events.remove_ChoiceMaterial(handler));
+		Assert.Equal(new[] { "steel" }, calls);
+	}
+
+	[Fact]
+	public void Document3DHandlerGetsTheMarking()
+	{
+		var events = host.Events<ksDocument3DNotify_Event>();
+		ksDocument3DNotify_ChoiceMarkingEventHandler handler = marking => { calls.Add(marking); return false; };
+		events.ChoiceMarking += handler;
+		RaisedThenRemoved(typeof(ksDocument3DNotify), "ChoiceMarking", new object[] { "PL-100" }, () => events.ChoiceMarking -= handler);
+		Assert.Equal(new[] { "PL-100" }, calls);
+	}
+
+	[Fact]
+	public void Object2DHandlerGetsTheProcessAndObject()
+	{
+		var events = host.Events<ksObject2DNotify_Event>();
+		ksObject2DNotify_BeginProcessEventHandler handler = (pType, objRef) => { calls.Add($"{pType} {objRef}"); return false; };
+		events.BeginProcess += handler;
+		RaisedThenRemoved(typeof(ksObject2DNotify), "BeginProcess", new object[] { 3, 1017 }, () => events.BeginProcess -= handler);
+		Assert.Equal(new[] { "3 1017" }, calls);
+	}
+
+	[Fact]
+	public void Object3DHandlerGetsTheObject()
+	{
+		var events = host.Events<ksObject3DNotify_Event>();
+		ksObject3DNotify_BeginDeleteEventHandler handler = obj => { calls.Add((string)obj); return false; };
+		events.add_BeginDelete(handler);
+		RaisedThenRemoved(typeof(ksObject3DNotify), "BeginDelete", new object[] { "extrusion 1" }, () => events.remove_BeginDelete(handler));
+		Assert.Equal(new[] { "extrusion 1" }, calls);
+	}
+
+	[Fact]
+	public void SpecificationDocumentHandlerGetsTheDocument()
+	{
+		var events = host.Events<ksSpcDocumentNotify_Event>();
+		ksSpcDocumentNotify_DocumentBeginAddEventHandler handler = docName => { calls.Add(docName); return false; };
+		events.DocumentBeginAdd += handler;
+		RaisedThenRemoved(typeof(ksSpcDocumentNotify), "DocumentBeginAdd", new object[] { "frame.cdw" }, () => events.DocumentBeginAdd -= handler);
+		Assert.Equal(new[] { "frame.cdw" }, calls);
+	}
+
+	[Fact]
+	public void SpecificationObjectHandlerGetsTheCell()
+	{
+		var events = host.Events<ksSpcObjectNotify_Event>();
+		ksSpcObjectNotify_CellBeginEditEventHandler handler = (objRef, number) => { calls.Add($"{objRef} {number}"); return false; };
+		events.add_CellBeginEdit(handler);
+		RaisedThenRemoved(typeof(ksSpcObjectNotify), "CellBeginEdit", new object[] { 205, 4 }, () => events.remove_CellBeginEdit(handler));
+		Assert.Equal(new[] { "205 4" }, calls);
+	}
+
+	[Fact]
+	public void Document2DProviderIgnoresARemovalBeforeAnyAddAndDisposesThroughItsFinalizer()
+	{
+		var events = host.Events<ksDocument2DNotify_Event>();
+		events.remove_Rebuild(() => true);
+		events.add_Rebuild(() => true);
+		events.add_BeginRebuild(() => true);
+		((IDisposable)events).Dispose();
+		Assert.Equal((0, false), (host.Advised(typeof(ksDocument2DNotify)), host.IsHeld(typeof(ksDocument2DNotify))));
 	}
 }

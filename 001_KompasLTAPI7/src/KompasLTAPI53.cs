@@ -36,6 +36,12 @@ namespace KompasLTAPI7 {
     public delegate bool ksObject2DNotify_DeleteEventHandler(int objRef);
     
     [ComVisible(false)]
+    public delegate bool ksObject2DNotify_DestroyObjectEventHandler(int objRef);
+    
+    [ComVisible(false)]
+    public delegate bool ksObject2DNotify_BeginDestroyObjectEventHandler(int objRef);
+    
+    [ComVisible(false)]
     public delegate bool ksObject2DNotify_EndProcessEventHandler(int pType);
     
     [ComVisible(false)]

@@ -1,3 +1,5 @@
+using KompasLTAPI7;
+
 namespace Kompas6API5
 {
   internal sealed partial class ksObject2DNotify_EventProvider : ksObject2DNotify_Event, System.IDisposable
