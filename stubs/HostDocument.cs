@@ -13,7 +13,7 @@ namespace HostStub
 			Layers = new HostLayers(this);
 			LayerGroups = new HostLayerGroups(this);
 			LayerFilterConditions = new HostLayerFilterConditions(this);
-			Sheets = new HostLayoutSheets(this);
+			LayoutSheets = new HostLayoutSheets(this);
 			DrawingObjects = new HostCollection(this);
 			Visible = true;
 		}
@@ -23,8 +23,6 @@ namespace HostStub
 		public HostLayerGroups LayerGroups { get; }
 
 		public HostLayerFilterConditions LayerFilterConditions { get; }
-
-		internal HostLayoutSheets Sheets { get; }
 
 		internal HostCollection DrawingObjects { get; }
 
@@ -71,7 +69,7 @@ namespace HostStub
 
 		public SpecificationDescriptions SpecificationDescriptions => null;
 
-		public LayoutSheets LayoutSheets => Sheets;
+		public LayoutSheets LayoutSheets { get; }
 
 		public UserDataStoragesMng UserDataStoragesMng => null;
 
