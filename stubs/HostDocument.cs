@@ -49,13 +49,11 @@ namespace HostStub
 			Save();
 		}
 
-		public string Name => PathName.Substring(PathName.LastIndexOfAny(Separators) + 1);
+		public string Name => PathName.Substring(FolderEnd(PathName) + 1);
 
 		public string PathName { get; private set; }
 
-		public string Path => PathName.Substring(0, System.Math.Max(PathName.LastIndexOfAny(Separators), 0));
-
-		static readonly char[] Separators = { '\\', '/' };
+		public string Path => PathName.Substring(0, System.Math.Max(FolderEnd(PathName), 0));
 
 		public bool Visible { get; private set; }
 

@@ -55,7 +55,7 @@ namespace HostStub
 
 		public ksLibraryTypeEnum LibraryType => default;
 
-		public string Name => PathName.Substring(PathName.LastIndexOfAny(new[] { '\\', '/' }) + 1);
+		public string Name => PathName.Substring(FolderEnd(PathName) + 1);
 
 		public string PathName { get; }
 

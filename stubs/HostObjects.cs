@@ -42,6 +42,11 @@ namespace HostStub
 		public KompasAPIObjectTypeEnum Type => default;
 
 		public int Reference { get; }
+
+		static readonly char[] Separators = { '\\', '/' };
+
+		/// <summary>Where the folder part of a path ends, with either kind of separator; -1 when there is none.</summary>
+		internal static int FolderEnd(string pathName) => pathName.LastIndexOfAny(Separators);
 	}
 
 	/// <summary>An object that stands in one of a document's collections while it is attached.</summary>
