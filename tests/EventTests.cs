@@ -116,6 +116,19 @@ public class EventTests
 		Assert.Equal((1, true), (host.Advised(typeof(ksKompasObjectNotify)), host.IsHeld(typeof(ksKompasObjectNotify))));
 	}
 
+	[Fact]
+	public void EveryProviderIgnoresARemovalWhileNothingIsSubscribed()
+	{
+		host.Events<ksDocument3DNotify_Event>().ChoiceMarking -= marking => true;
+		host.Events<ksDocumentFileNotify_Event>().remove_CloseDocument(() => true);
+		host.Events<ksKompasObjectNotify_Event>().remove_BeginOpenDocument(fileName => true);
+		host.Events<ksObject2DNotify_Event>().BeginProcess -= (pType, objRef) => true;
+		host.Events<ksObject3DNotify_Event>().remove_BeginDelete(obj => true);
+		host.Events<ksSelectionMngNotify_Event>().remove_Select(obj => true);
+		host.Events<ksSpcDocumentNotify_Event>().DocumentBeginAdd -= docName => true;
+		host.Events<ksSpcObjectNotify_Event>().remove_CellBeginEdit((objRef, number) => true);
+	}
+
 	/// <summary>
 	/// The one handler subscribed for member answers false to the host; once removed it is not
 	/// called and the connection point is released.

@@ -71,6 +71,7 @@ namespace Kompas6API5
 				{ 
 					// This is the count before removal. A value of 1 means the list becomes empty
 					// once the match is taken out.
+					if (m_aEventSinkHelpers == null) return;
 					Int32 aSize = m_aEventSinkHelpers.Count; 
 					for (Int32 I = 0; I < aSize; I++) 
 					{ 
@@ -133,6 +134,7 @@ namespace Kompas6API5
 			{ 
 				lock(this) 
 				{ 
+					if (m_aEventSinkHelpers == null) return;
 					Int32 aSize = m_aEventSinkHelpers.Count; 
 					for (Int32 I = 0; I < aSize; I++) 
 					{ 
@@ -187,6 +189,7 @@ namespace Kompas6API5
 			{ 
 				lock(this) 
 				{ 
+					if (m_aEventSinkHelpers == null) return;
 					Int32 aSize = m_aEventSinkHelpers.Count; 
 					for (Int32 I = 0; I < aSize; I++) 
 					{ 
@@ -241,6 +244,7 @@ namespace Kompas6API5
 			{ 
 				lock(this) 
 				{ 
+					if (m_aEventSinkHelpers == null) return;
 					Int32 aSize = m_aEventSinkHelpers.Count; 
 					for (Int32 I = 0; I < aSize; I++) 
 					{ 
@@ -295,6 +299,7 @@ namespace Kompas6API5
 			{ 
 				lock(this) 
 				{ 
+					if (m_aEventSinkHelpers == null) return;
 					Int32 aSize = m_aEventSinkHelpers.Count; 
 					for (Int32 I = 0; I < aSize; I++) 
 					{ 
@@ -349,6 +354,7 @@ namespace Kompas6API5
 			{ 
 				lock(this) 
 				{ 
+					if (m_aEventSinkHelpers == null) return;
 					Int32 aSize = m_aEventSinkHelpers.Count; 
 					for (Int32 I = 0; I < aSize; I++) 
 					{ 
@@ -403,6 +409,7 @@ namespace Kompas6API5
 			{ 
 				lock(this) 
 				{ 
+					if (m_aEventSinkHelpers == null) return;
 					Int32 aSize = m_aEventSinkHelpers.Count; 
 					for (Int32 I = 0; I < aSize; I++) 
 					{ 
@@ -457,6 +464,7 @@ namespace Kompas6API5
 			{ 
 				lock(this) 
 				{ 
+					if (m_aEventSinkHelpers == null) return;
 					Int32 aSize = m_aEventSinkHelpers.Count; 
 					for (Int32 I = 0; I < aSize; I++) 
 					{ 

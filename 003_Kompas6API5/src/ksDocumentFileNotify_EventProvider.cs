@@ -87,6 +87,7 @@ namespace Kompas6API5
 				// cnt is read before RemoveAt, so cnt <= 1 below means the list has just become
 				// empty. With one helper, cnt is 1; after removal the count is 0 and the
 				// connection point is released.
+				if (m_aEventSinkHelpers == null) return;
 				int cnt = m_aEventSinkHelpers.Count;
 				for(int i = 0; i < cnt; i++)
 				{
@@ -151,6 +152,7 @@ namespace Kompas6API5
 			System.Threading.Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				int cnt = m_aEventSinkHelpers.Count;
 				for(int i = 0; i < cnt; i++)
 				{
@@ -210,6 +212,7 @@ namespace Kompas6API5
 			System.Threading.Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				int cnt = m_aEventSinkHelpers.Count;
 				for(int i = 0; i < cnt; i++)
 				{
@@ -269,6 +272,7 @@ namespace Kompas6API5
 			System.Threading.Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				int cnt = m_aEventSinkHelpers.Count;
 				for(int i = 0; i < cnt; i++)
 				{
@@ -327,6 +331,7 @@ namespace Kompas6API5
 			System.Threading.Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				int cnt = m_aEventSinkHelpers.Count;
 				for(int i = 0; i < cnt; i++)
 				{
@@ -385,6 +390,7 @@ namespace Kompas6API5
 			System.Threading.Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				int cnt = m_aEventSinkHelpers.Count;
 				for(int i = 0; i < cnt; i++)
 				{
@@ -443,6 +449,7 @@ namespace Kompas6API5
 			System.Threading.Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				int cnt = m_aEventSinkHelpers.Count;
 				for(int i = 0; i < cnt; i++)
 				{
@@ -502,6 +509,7 @@ namespace Kompas6API5
 			System.Threading.Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				int cnt = m_aEventSinkHelpers.Count;
 				for(int i = 0; i < cnt; i++)
 				{
@@ -560,6 +568,7 @@ namespace Kompas6API5
 			System.Threading.Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				int cnt = m_aEventSinkHelpers.Count;
 				for(int i = 0; i < cnt; i++)
 				{
@@ -619,6 +628,7 @@ namespace Kompas6API5
 			System.Threading.Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				int cnt = m_aEventSinkHelpers.Count;
 				for(int i = 0; i < cnt; i++)
 				{

@@ -82,6 +82,7 @@ namespace Kompas6API5
 			try
 			{
 				// Holds the count for all event kinds, taken before any removal.
+				if (m_aEventSinkHelpers == null) return;
 				int cnt = m_aEventSinkHelpers.Count;
 
 				for (int i = 0; i < cnt; i++)
@@ -155,6 +156,7 @@ namespace Kompas6API5
 			Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				int cnt = m_aEventSinkHelpers.Count;
 
 				for (int i = 0; i < cnt; i++)
@@ -210,6 +212,7 @@ namespace Kompas6API5
 			Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				int cnt = m_aEventSinkHelpers.Count;
 
 				for (int i = 0; i < cnt; i++)
@@ -265,6 +268,7 @@ namespace Kompas6API5
 			Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				int cnt = m_aEventSinkHelpers.Count;
 
 				for (int i = 0; i < cnt; i++)
@@ -320,6 +324,7 @@ namespace Kompas6API5
 			Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				int cnt = m_aEventSinkHelpers.Count;
 
 				for (int i = 0; i < cnt; i++)
@@ -375,6 +380,7 @@ namespace Kompas6API5
 			Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				int cnt = m_aEventSinkHelpers.Count;
 
 				for (int i = 0; i < cnt; i++)
@@ -430,6 +436,7 @@ namespace Kompas6API5
 			Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				int cnt = m_aEventSinkHelpers.Count;
 
 				for (int i = 0; i < cnt; i++)
@@ -485,6 +492,7 @@ namespace Kompas6API5
 			Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				int cnt = m_aEventSinkHelpers.Count;
 
 				for (int i = 0; i < cnt; i++)
@@ -540,6 +548,7 @@ namespace Kompas6API5
 			Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				int cnt = m_aEventSinkHelpers.Count;
 
 				for (int i = 0; i < cnt; i++)
@@ -595,6 +604,7 @@ namespace Kompas6API5
 			Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				int cnt = m_aEventSinkHelpers.Count;
 
 				for (int i = 0; i < cnt; i++)
@@ -650,6 +660,7 @@ namespace Kompas6API5
 			Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				int cnt = m_aEventSinkHelpers.Count;
 
 				for (int i = 0; i < cnt; i++)
@@ -705,6 +716,7 @@ namespace Kompas6API5
 			Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				int cnt = m_aEventSinkHelpers.Count;
 
 				for (int i = 0; i < cnt; i++)

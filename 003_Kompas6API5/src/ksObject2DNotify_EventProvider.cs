@@ -81,6 +81,7 @@ namespace Kompas6API5
           // Count is read once, and the loop breaks right after RemoveAt, so shifted indices are
           // never visited. The same value is the size before removal, which the emptiness test
           // below relies on.
+          if (m_aEventSinkHelpers == null) return;
           int tempCount = m_aEventSinkHelpers.Count;
           for (; i < tempCount; i++)
           {
@@ -136,6 +137,7 @@ namespace Kompas6API5
         lock (this)
         {
           int i = 0;
+          if (m_aEventSinkHelpers == null) return;
           int tempCount = m_aEventSinkHelpers.Count;
           for (; i < tempCount; i++)
           {
@@ -181,6 +183,7 @@ namespace Kompas6API5
         lock (this)
         {
           int i = 0;
+          if (m_aEventSinkHelpers == null) return;
           int tempCount = m_aEventSinkHelpers.Count;
           for (; i < tempCount; i++)
           {
@@ -226,6 +229,7 @@ namespace Kompas6API5
         lock (this)
         {
           int i = 0;
+          if (m_aEventSinkHelpers == null) return;
           int tempCount = m_aEventSinkHelpers.Count;
           for (; i < tempCount; i++)
           {
@@ -271,6 +275,7 @@ namespace Kompas6API5
         lock (this)
         {
           int i = 0;
+          if (m_aEventSinkHelpers == null) return;
           int tempCount = m_aEventSinkHelpers.Count;
           for (; i < tempCount; i++)
           {
@@ -316,6 +321,7 @@ namespace Kompas6API5
         lock (this)
         {
           int i = 0;
+          if (m_aEventSinkHelpers == null) return;
           int tempCount = m_aEventSinkHelpers.Count;
           for (; i < tempCount; i++)
           {
@@ -361,6 +367,7 @@ namespace Kompas6API5
         lock (this)
         {
           int i = 0;
+          if (m_aEventSinkHelpers == null) return;
           int tempCount = m_aEventSinkHelpers.Count;
           for (; i < tempCount; i++)
           {
@@ -406,6 +413,7 @@ namespace Kompas6API5
         lock (this)
         {
           int i = 0;
+          if (m_aEventSinkHelpers == null) return;
           int tempCount = m_aEventSinkHelpers.Count;
           for (; i < tempCount; i++)
           {
@@ -451,6 +459,7 @@ namespace Kompas6API5
         lock (this)
         {
           int i = 0;
+          if (m_aEventSinkHelpers == null) return;
           int tempCount = m_aEventSinkHelpers.Count;
           for (; i < tempCount; i++)
           {
@@ -496,6 +505,7 @@ namespace Kompas6API5
         lock (this)
         {
           int i = 0;
+          if (m_aEventSinkHelpers == null) return;
           int tempCount = m_aEventSinkHelpers.Count;
           for (; i < tempCount; i++)
           {
@@ -541,6 +551,7 @@ namespace Kompas6API5
         lock (this)
         {
           int i = 0;
+          if (m_aEventSinkHelpers == null) return;
           int tempCount = m_aEventSinkHelpers.Count;
           for (; i < tempCount; i++)
           {
@@ -586,6 +597,7 @@ namespace Kompas6API5
         lock (this)
         {
           int i = 0;
+          if (m_aEventSinkHelpers == null) return;
           int tempCount = m_aEventSinkHelpers.Count;
           for (; i < tempCount; i++)
           {
@@ -631,6 +643,7 @@ namespace Kompas6API5
         lock (this)
         {
           int i = 0;
+          if (m_aEventSinkHelpers == null) return;
           int tempCount = m_aEventSinkHelpers.Count;
           for (; i < tempCount; i++)
           {
@@ -676,6 +689,7 @@ namespace Kompas6API5
         lock (this)
         {
           int i = 0;
+          if (m_aEventSinkHelpers == null) return;
           int tempCount = m_aEventSinkHelpers.Count;
           for (; i < tempCount; i++)
           {
@@ -721,6 +735,7 @@ namespace Kompas6API5
         lock (this)
         {
           int i = 0;
+          if (m_aEventSinkHelpers == null) return;
           int tempCount = m_aEventSinkHelpers.Count;
           for (; i < tempCount; i++)
           {
@@ -766,6 +781,7 @@ namespace Kompas6API5
         lock (this)
         {
           int i = 0;
+          if (m_aEventSinkHelpers == null) return;
           int tempCount = m_aEventSinkHelpers.Count;
           for (; i < tempCount; i++)
           {
@@ -811,6 +827,7 @@ namespace Kompas6API5
         lock (this)
         {
           int i = 0;
+          if (m_aEventSinkHelpers == null) return;
           int tempCount = m_aEventSinkHelpers.Count;
           for (; i < tempCount; i++)
           {
@@ -856,6 +873,7 @@ namespace Kompas6API5
         lock (this)
         {
           int i = 0;
+          if (m_aEventSinkHelpers == null) return;
           int tempCount = m_aEventSinkHelpers.Count;
           for (; i < tempCount; i++)
           {
@@ -901,6 +919,7 @@ namespace Kompas6API5
         lock (this)
         {
           int i = 0;
+          if (m_aEventSinkHelpers == null) return;
           int tempCount = m_aEventSinkHelpers.Count;
           for (; i < tempCount; i++)
           {
@@ -946,6 +965,7 @@ namespace Kompas6API5
         lock (this)
         {
           int i = 0;
+          if (m_aEventSinkHelpers == null) return;
           int tempCount = m_aEventSinkHelpers.Count;
           for (; i < tempCount; i++)
           {
@@ -991,6 +1011,7 @@ namespace Kompas6API5
         lock (this)
         {
           int i = 0;
+          if (m_aEventSinkHelpers == null) return;
           int tempCount = m_aEventSinkHelpers.Count;
           for (; i < tempCount; i++)
           {

@@ -87,6 +87,7 @@ namespace Kompas6API5
 				// nCount is read before removal, so nCount <= 1 below means the list has just
 				// become empty. Example: with two subscriptions, removing one sees nCount 2 and
 				// the connection stays; removing the last sees nCount 1 and releases it.
+				if (m_aEventSinkHelpers == null) return;
 				System.Int32 nCount = m_aEventSinkHelpers.Count;
 				System.Int32 i = 0;
 				if(0 < nCount)
@@ -161,6 +162,7 @@ namespace Kompas6API5
 			System.Threading.Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				System.Int32 nCount = m_aEventSinkHelpers.Count;
 				System.Int32 i = 0;
 				if(0 < nCount)
@@ -226,6 +228,7 @@ namespace Kompas6API5
 			System.Threading.Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				System.Int32 nCount = m_aEventSinkHelpers.Count;
 				System.Int32 i = 0;
 				if(0 < nCount)
@@ -291,6 +294,7 @@ namespace Kompas6API5
 			System.Threading.Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				System.Int32 nCount = m_aEventSinkHelpers.Count;
 				System.Int32 i = 0;
 				if(0 < nCount)
@@ -356,6 +360,7 @@ namespace Kompas6API5
 			System.Threading.Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				System.Int32 nCount = m_aEventSinkHelpers.Count;
 				System.Int32 i = 0;
 				if(0 < nCount)
@@ -422,6 +427,7 @@ namespace Kompas6API5
 			System.Threading.Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				System.Int32 nCount = m_aEventSinkHelpers.Count;
 				System.Int32 i = 0;
 				if(0 < nCount)
@@ -487,6 +493,7 @@ namespace Kompas6API5
 			System.Threading.Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				System.Int32 nCount = m_aEventSinkHelpers.Count;
 				System.Int32 i = 0;
 				if(0 < nCount)
@@ -553,6 +560,7 @@ namespace Kompas6API5
 			System.Threading.Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				System.Int32 nCount = m_aEventSinkHelpers.Count;
 				System.Int32 i = 0;
 				if(0 < nCount)
@@ -618,6 +626,7 @@ namespace Kompas6API5
 			System.Threading.Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				System.Int32 nCount = m_aEventSinkHelpers.Count;
 				System.Int32 i = 0;
 				if(0 < nCount)
@@ -683,6 +692,7 @@ namespace Kompas6API5
 			System.Threading.Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				System.Int32 nCount = m_aEventSinkHelpers.Count;
 				System.Int32 i = 0;
 				if(0 < nCount)
@@ -748,6 +758,7 @@ namespace Kompas6API5
 			System.Threading.Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				System.Int32 nCount = m_aEventSinkHelpers.Count;
 				System.Int32 i = 0;
 				if(0 < nCount)
@@ -813,6 +824,7 @@ namespace Kompas6API5
 			System.Threading.Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				System.Int32 nCount = m_aEventSinkHelpers.Count;
 				System.Int32 i = 0;
 				if(0 < nCount)

@@ -53,6 +53,7 @@ namespace Kompas6API5
         {
             lock (this)
             {
+                if (m_aEventSinkHelpers == null) return;
                 int Cnt = m_aEventSinkHelpers.Count;
                 for (int i = 0; i < Cnt; i++)
                 {
@@ -100,6 +101,7 @@ namespace Kompas6API5
         {
             lock (this)
             {
+                if (m_aEventSinkHelpers == null) return;
                 int Cnt = m_aEventSinkHelpers.Count;
                 for (int i = 0; i < Cnt; i++)
                 {
@@ -140,6 +142,7 @@ namespace Kompas6API5
         {
             lock (this)
             {
+                if (m_aEventSinkHelpers == null) return;
                 int Cnt = m_aEventSinkHelpers.Count;
                 for (int i = 0; i < Cnt; i++)
                 {

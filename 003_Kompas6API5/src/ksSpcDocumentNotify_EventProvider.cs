@@ -75,6 +75,7 @@ namespace Kompas6API5
                 System.Threading.Monitor.Enter(this);
                 try
                 {
+                    if (m_aEventSinkHelpers == null) return;
                     int count = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; ++i)
                     {
@@ -140,6 +141,7 @@ namespace Kompas6API5
                 System.Threading.Monitor.Enter(this);
                 try
                 {
+                    if (m_aEventSinkHelpers == null) return;
                     int count = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; ++i)
                     {
@@ -196,6 +198,7 @@ namespace Kompas6API5
                 System.Threading.Monitor.Enter(this);
                 try
                 {
+                    if (m_aEventSinkHelpers == null) return;
                     int count = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; ++i)
                     {
@@ -252,6 +255,7 @@ namespace Kompas6API5
                 System.Threading.Monitor.Enter(this);
                 try
                 {
+                    if (m_aEventSinkHelpers == null) return;
                     int count = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; ++i)
                     {
@@ -308,6 +312,7 @@ namespace Kompas6API5
                 System.Threading.Monitor.Enter(this);
                 try
                 {
+                    if (m_aEventSinkHelpers == null) return;
                     int count = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; ++i)
                     {
@@ -364,6 +369,7 @@ namespace Kompas6API5
                 System.Threading.Monitor.Enter(this);
                 try
                 {
+                    if (m_aEventSinkHelpers == null) return;
                     int count = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; ++i)
                     {
