@@ -63,7 +63,7 @@ static partial class Program
 			return Handled($"KeyDown(key turned to {key}, {flags}, {systemKey})", false);
 		};
 		ksKompasObjectNotify_BeginOpenDocumentEventHandler beginOpenDocument = fileName => Handled($"BeginOpenDocument({fileName})", true);
-		Walk("application events (Dispose only suppresses finalization):", host, typeof(ksKompasObjectNotify), events,
+		Walk("application events:", host, typeof(ksKompasObjectNotify), events,
 			() => { events.add_KeyDown(keyDown); events.add_BeginOpenDocument(beginOpenDocument); },
 			() => events.remove_KeyDown(keyDown), () => events.remove_BeginOpenDocument(beginOpenDocument), () => events.add_KeyDown(keyDown),
 			("KeyDown", new object[] { (int)'a', 0, false }), ("BeginOpenDocument", new object[] { @"C:\Drawings\plate.cdw" }));
@@ -96,7 +96,7 @@ static partial class Program
 		var events = host.Events<ksDocument3DNotify_Event>();
 		ksDocument3DNotify_BeginChoiceMarkingEventHandler beginChoiceMarking = () => Handled("BeginChoiceMarking()", false);
 		ksDocument3DNotify_ChoiceMarkingEventHandler choiceMarking = marking => Handled($"ChoiceMarking({marking})", true);
-		Walk("3D document events (Dispose only suppresses finalization):", host, typeof(ksDocument3DNotify), events,
+		Walk("3D document events:", host, typeof(ksDocument3DNotify), events,
 			() => { events.BeginChoiceMarking += beginChoiceMarking; events.ChoiceMarking += choiceMarking; },
 			() => events.BeginChoiceMarking -= beginChoiceMarking, () => events.ChoiceMarking -= choiceMarking, () => events.ChoiceMarking += choiceMarking,
 			("BeginChoiceMarking", new object[0]), ("ChoiceMarking", new object[] { "PL-100" }));

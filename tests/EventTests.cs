@@ -113,7 +113,7 @@ public class EventTests
 			provider.Dispose();
 		Assert.Equal((0, false), (host.Advised(typeof(ksSelectionMngNotify)), host.IsHeld(typeof(ksSelectionMngNotify))));
 		Assert.Equal((0, false), (host.Advised(typeof(ksDocumentFileNotify)), host.IsHeld(typeof(ksDocumentFileNotify))));
-		Assert.Equal((1, true), (host.Advised(typeof(ksKompasObjectNotify)), host.IsHeld(typeof(ksKompasObjectNotify))));
+		Assert.Equal((0, false), (host.Advised(typeof(ksKompasObjectNotify)), host.IsHeld(typeof(ksKompasObjectNotify))));
 	}
 
 	[Fact]

@@ -506,11 +506,12 @@ namespace Kompas6API5
 		} 
 
 		/// <summary>
-		/// Only suppresses finalization. Handlers that are still advised stay connected until each
-		/// one is removed through its event.
+		/// Unadvises every handler still advised and releases the connection point, then
+		/// suppresses finalization.
 		/// </summary>
 		public void Dispose()
 		{
+			EventSinkHelper.Release(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers);
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -753,8 +753,9 @@ namespace Kompas6API5
 
 		public void Dispose()
 		{
-			// Only suppresses finalization. The connection point and its subscriptions are
-			// released through the remove methods, when the last sink goes.
+			// Unadvises the sinks still held and releases the connection point, as the last
+			// remove does.
+			EventSinkHelper.Release(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers);
 			System.GC.SuppressFinalize(this);
 		}
 
