@@ -108,17 +108,21 @@ public class EventTests
 		documentFile.add_Activate(() => true);
 		var application = host.Events<ksKompasObjectNotify_Event>();
 		application.add_ApplicationDestroy(() => true);
+		var document2D = host.Events<ksDocument2DNotify_Event>();
+		document2D.add_Rebuild(() => true);
 
-		foreach (IDisposable provider in new object[] { selection, documentFile, application })
+		foreach (IDisposable provider in new object[] { selection, documentFile, application, document2D })
 			provider.Dispose();
 		Assert.Equal((0, false), (host.Advised(typeof(ksSelectionMngNotify)), host.IsHeld(typeof(ksSelectionMngNotify))));
 		Assert.Equal((0, false), (host.Advised(typeof(ksDocumentFileNotify)), host.IsHeld(typeof(ksDocumentFileNotify))));
 		Assert.Equal((0, false), (host.Advised(typeof(ksKompasObjectNotify)), host.IsHeld(typeof(ksKompasObjectNotify))));
+		Assert.Equal((0, false), (host.Advised(typeof(ksDocument2DNotify)), host.IsHeld(typeof(ksDocument2DNotify))));
 	}
 
 	[Fact]
 	public void EveryProviderIgnoresARemovalWhileNothingIsSubscribed()
 	{
+		host.Events<ksDocument2DNotify_Event>().remove_Rebuild(() => true);
 		host.Events<ksDocument3DNotify_Event>().ChoiceMarking -= marking => true;
 		host.Events<ksDocumentFileNotify_Event>().remove_CloseDocument(() => true);
 		host.Events<ksKompasObjectNotify_Event>().remove_BeginOpenDocument(fileName => true);
@@ -199,16 +203,5 @@ public class EventTests
 		events.add_CellBeginEdit(handler);
 		RaisedThenRemoved(typeof(ksSpcObjectNotify), "CellBeginEdit", new object[] { 205, 4 }, () => events.remove_CellBeginEdit(handler));
 		Assert.Equal(new[] { "205 4" }, calls);
-	}
-
-	[Fact]
-	public void Document2DProviderIgnoresARemovalBeforeAnyAddAndDisposesThroughItsFinalizer()
-	{
-		var events = host.Events<ksDocument2DNotify_Event>();
-		events.remove_Rebuild(() => true);
-		events.add_Rebuild(() => true);
-		events.add_BeginRebuild(() => true);
-		((IDisposable)events).Dispose();
-		Assert.Equal((0, false), (host.Advised(typeof(ksDocument2DNotify)), host.IsHeld(typeof(ksDocument2DNotify))));
 	}
 }
