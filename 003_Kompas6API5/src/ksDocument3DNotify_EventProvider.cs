@@ -69,9 +69,9 @@ namespace Kompas6API5
 			{ 
 				lock(this) 
 				{ 
+					if (m_aEventSinkHelpers == null) return;
 					// This is the count before removal. A value of 1 means the list becomes empty
 					// once the match is taken out.
-					if (m_aEventSinkHelpers == null) return;
 					Int32 aSize = m_aEventSinkHelpers.Count; 
 					for (Int32 I = 0; I < aSize; I++) 
 					{ 

@@ -84,10 +84,10 @@ namespace Kompas6API5
 			System.Threading.Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				// cnt is read before RemoveAt, so cnt <= 1 below means the list has just become
 				// empty. With one helper, cnt is 1; after removal the count is 0 and the
 				// connection point is released.
-				if (m_aEventSinkHelpers == null) return;
 				int cnt = m_aEventSinkHelpers.Count;
 				for(int i = 0; i < cnt; i++)
 				{

@@ -81,8 +81,8 @@ namespace Kompas6API5
 			Monitor.Enter(this);
 			try
 			{
-				// Holds the count for all event kinds, taken before any removal.
 				if (m_aEventSinkHelpers == null) return;
+				// Holds the count for all event kinds, taken before any removal.
 				int cnt = m_aEventSinkHelpers.Count;
 
 				for (int i = 0; i < cnt; i++)

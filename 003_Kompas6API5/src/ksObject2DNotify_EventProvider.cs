@@ -78,10 +78,10 @@ namespace Kompas6API5
         lock (this)
         {
           int i = 0;
+          if (m_aEventSinkHelpers == null) return;
           // Count is read once, and the loop breaks right after RemoveAt, so shifted indices are
           // never visited. The same value is the size before removal, which the emptiness test
           // below relies on.
-          if (m_aEventSinkHelpers == null) return;
           int tempCount = m_aEventSinkHelpers.Count;
           for (; i < tempCount; i++)
           {

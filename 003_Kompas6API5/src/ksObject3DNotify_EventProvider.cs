@@ -84,10 +84,10 @@ namespace Kompas6API5
 			System.Threading.Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				// nCount is read before removal, so nCount <= 1 below means the list has just
 				// become empty. Example: with two subscriptions, removing one sees nCount 2 and
 				// the connection stays; removing the last sees nCount 1 and releases it.
-				if (m_aEventSinkHelpers == null) return;
 				System.Int32 nCount = m_aEventSinkHelpers.Count;
 				System.Int32 i = 0;
 				if(0 < nCount)

@@ -100,9 +100,9 @@ namespace Kompas6API5
 			System.Threading.Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				// Count is read before RemoveAt. The later count <= 1 test is therefore true
 				// exactly when the removed sink was the only one, e.g. count 1 → list now empty.
-				if (m_aEventSinkHelpers == null) return;
 				int count = m_aEventSinkHelpers.Count;
 				int index = 0;
 				if (0 < count)
