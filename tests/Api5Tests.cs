@@ -6,6 +6,10 @@ using HostStub;
 using Kompas6LTAPI5;
 using Xunit;
 
+// Mono's runtime may fail a first call into an imported interface's method made on two threads
+// at once ("Method has zero rva", or a crash of the test host), so the classes run one by one.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 public class Api5Tests
 {
 	static int? DispId(MethodInfo method) => method.GetCustomAttribute<DispIdAttribute>()?.Value;
